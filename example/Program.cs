@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
 using System.ComponentModel.Composition.ReflectionModel;
-using System.Linq;
 using System.Reflection;
 using CachingStubs.ExportsDefinitions;
 
@@ -17,7 +16,7 @@ namespace Example
 	{
 		/// <summary>
 		/// Takes CONTRACT [METADATA-KEY]: the contract name, and a metadata key that the export
-		/// must carry; its value is shown, an array's items joined by "; ".
+		/// must carry.
 		/// </summary>
 		static int Main(string[] args)
 		{
@@ -47,7 +46,7 @@ namespace Example
 					}
 					matched++;
 					Console.WriteLine(method.Name + "\t" + ReflectionModelServices.GetExportingMember(export).MemberType
-						+ (key == null ? "" : "\t" + (export.Metadata[key] is Array values ? string.Join("; ", values.Cast<object>()) : export.Metadata[key])));
+						+ (key == null ? "" : "\t" + export.Metadata[key]));
 				}
 			}
 			Console.WriteLine(matched + " of " + all + " exports matched");
