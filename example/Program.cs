@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
 using System.ComponentModel.Composition.ReflectionModel;
+using System.Linq;
 using System.Reflection;
 using CachingStubs.ExportsDefinitions;
 
@@ -16,7 +17,7 @@ namespace Example
 	{
 		/// <summary>
 		/// Takes CONTRACT [METADATA-KEY]: the contract name, and a metadata key that the export
-		/// must carry.
+		/// must carry; its value is shown, an array's items joined by "; ".
 		/// </summary>
 		static int Main(string[] args)
 		{
@@ -46,7 +47,7 @@ namespace Example
 					}
 					matched++;
 					Console.WriteLine(method.Name + "\t" + ReflectionModelServices.GetExportingMember(export).MemberType
-						+ (key == null ? "" : "\t" + export.Metadata[key]));
+						+ (key == null ? "" : "\t" + (export.Metadata[key] is Array values ? string.Join("; ", values.Cast<object>()) : export.Metadata[key])));
 				}
 			}
 			Console.WriteLine(matched + " of " + all + " exports matched");

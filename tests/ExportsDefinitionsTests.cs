@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
 using System.ComponentModel.Composition.ReflectionModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
@@ -105,6 +106,20 @@ namespace CachingStubs.Tests
 				new[] { "ExportsDefinition_12", "ExportsDefinition_13" },
 				Find(PropertySymbols, "NationalInstruments.MocCommon.Distributions.SourceModel.NipmDistributionOutputType", null, CreationPolicy.Any).Select(found => found.Name));
 			Assert.Empty(Find("NationalInstruments.Shell.NoSuchContract", null, null, CreationPolicy.Any));
+
+			// The example host shows the value of the metadata key it asks for, each item of an array.
+			var output = new StringWriter();
+			var console = Console.Out;
+			Console.SetOut(output);
+			try
+			{
+				Assembly.Load("Example").EntryPoint.Invoke(null, new object[] { new[] { "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "BindsToModelDefinitionType" } });
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			Assert.Contains("ExportsDefinition_103\tTypeInfo\tComponentDefinition; ReferencedComponentDefinition" + Environment.NewLine, output.ToString());
 		}
 	}
 }
